@@ -180,8 +180,8 @@ namespace btio50client
                 cbDin51.Checked = true;
                 cbDin52.Checked = true;
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show("Device setup failed: " + ex.Message, this.Text); }
         }
 
 
