@@ -1002,7 +1002,7 @@ namespace btio50client
             this.cb1A.Size = new System.Drawing.Size(15, 14);
             this.cb1A.TabIndex = 99;
             this.cb1A.UseVisualStyleBackColor = true;
-            this.cb1A.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.cb1A.CheckedChanged += new System.EventHandler(this.cb1A_CheckedChanged);
             // 
             // cb1B
             // 
@@ -1703,7 +1703,7 @@ namespace btio50client
             this.tbPresentPID.Name = "tbPresentPID";
             this.tbPresentPID.Size = new System.Drawing.Size(100, 20);
             this.tbPresentPID.TabIndex = 204;
-            this.tbPresentPID.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.tbPresentPID.TextChanged += new System.EventHandler(this.tbPresentPID_TextChanged);
             // 
             // Form1
             // 
@@ -1943,7 +1943,7 @@ namespace btio50client
 
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void cb1A_CheckedChanged(object sender, EventArgs e)
         {
 
         }
@@ -1978,7 +1978,7 @@ namespace btio50client
                 Module1.DigOut &= 0xFD;
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void tbPresentPID_TextChanged(object sender, EventArgs e)
         {
 
         }
